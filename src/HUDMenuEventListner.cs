@@ -1,0 +1,3 @@
+public class HUDMenuEventListner {
+	public static bool isTutorialShown;
+}

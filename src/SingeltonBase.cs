@@ -1,0 +1,3 @@
+public class SingeltonBase<T> where T : new () {
+	public static readonly T Instance = new T ();
+}
